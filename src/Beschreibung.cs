@@ -91,6 +91,7 @@ public class Beschreibung : System.Windows.Forms.Form {
 	}
 
 	private void Beschreibung_Load(object sender, System.EventArgs e) {
+		setDescr();
 	}
     /// <summary>
     /// Only a culture named exactly de-DE gets the German text. Every other culture, including
@@ -113,6 +114,7 @@ public class Beschreibung : System.Windows.Forms.Form {
                 break;
         }
 
+        richTextBox1.Text = Descr;
     }
 }
 }

@@ -115,8 +115,8 @@ namespace txt2ipod_release_120
             {
                 dat = openFileDialog1.FileName;
                 // The file name and folder are split at the last backslash in the path.
-                Filename = dat.Substring(dat.LastIndexOf("\\") + 1);
-                Path = dat.Substring(0, dat.LastIndexOf("\\"));
+                Filename = dat.Substring(dat.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
+                Path = dat.Substring(0, dat.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string t = File.ReadAllText(dat, Encoding.Default);
                 // A doubled carriage return before a line feed is reduced to one line break. This
                 // stops blank lines from appearing in the editor.
