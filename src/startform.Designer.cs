@@ -488,6 +488,7 @@ namespace txt2ipod_release_120
             this.tool_WikiField.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.CustomSource;
             this.tool_WikiField.Name = "tool_WikiField";
             this.tool_WikiField.Size = new System.Drawing.Size(150, 25);
+            this.tool_WikiField.TextBox.MinimumSize = new System.Drawing.Size(150, 0);
             this.tool_WikiField.Enter += new System.EventHandler(this.tool_WikiField_Enter);
             this.tool_WikiField.KeyUp += new System.Windows.Forms.KeyEventHandler(this.tool_WikiField_KeyUp);
             // 

@@ -8,8 +8,9 @@ port=18080
 dotnet build tests/txt2ipod.Tests
 python3 stubs/webserver.py "$port" &
 stub=$!
-trap 'kill $stub' EXIT
+trap 'kill $stub 2>/dev/null || true' EXIT
 for _ in $(seq 50); do (echo > /dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.1; done
+kill -0 $stub
 unset no_proxy NO_PROXY
 http_proxy=http://127.0.0.1:$port MONO_IOMAP=all DOTNET_CLI_TELEMETRY_OPTOUT=1 \
     xvfb-run -a -s "-screen 0 1024x768x24" dotnet test tests/txt2ipod.Tests --no-build

@@ -100,6 +100,7 @@ namespace txt2ipod.Tests
             {
                 var field = Ui.Item<ToolStripTextBox>(form, "tool_WikiField");
                 var chooser = Ui.Item<ToolStripItem>(form, "tool_selectWiki");
+                Assert.Equal(150, field.TextBox.Width);
                 Ui.Click(form, "menu_wiki_en");
                 Assert.Same(Ui.Item<ToolStripItem>(form, "menu_wiki_en").Image, chooser.Image);
                 Assert.Equal("Wikipedia (en)", field.Text);
