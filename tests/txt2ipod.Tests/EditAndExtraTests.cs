@@ -91,12 +91,12 @@ namespace txt2ipod.Tests
             Ui.OnStartform(form =>
             {
                 Ui.Click(form, "tool_selLang_DE");
-                Assert.Equal("&Datei|&Bearbeiten|E&xtras|&Hilfe", string.Join("|", form.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text)));
+                Assert.Equal("&Datei|&Bearbeiten|E&xtras|&Hilfe", Ui.MenuTexts(form));
                 Assert.Equal("Freistellen &rückgängig", Ui.Item<ToolStripItem>(form, "tool_undocrop").Text);
                 Assert.Equal("Sprache", Ui.Item<ToolStripItem>(form, "tool_LangSelect").Text);
 
                 Ui.Click(form, "tool_selLang_EN");
-                Assert.Equal("&File|E&dit|E&xtra|&Help", string.Join("|", form.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text)));
+                Assert.Equal("&File|E&dit|E&xtra|&Help", Ui.MenuTexts(form));
                 Assert.Equal("Crop backwar&d", Ui.Item<ToolStripItem>(form, "tool_undocrop").Text);
             }, "de-DE");
         }

@@ -40,7 +40,7 @@ namespace txt2ipod.Tests
             StartProgram(form =>
             {
                 title = form.Text;
-                menus = string.Join("|", form.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
+                menus = Ui.MenuTexts(form);
                 field = Ui.Item<ToolStripTextBox>(form, "tool_WikiField").Text;
                 form.Close();
             });
@@ -55,7 +55,7 @@ namespace txt2ipod.Tests
             Ui.OnStartform(form =>
             {
                 Assert.Equal("txt2iPod - unbekannt", form.Text);
-                Assert.Equal("&Datei|&Bearbeiten|E&xtras|&Hilfe", string.Join("|", form.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text)));
+                Assert.Equal("&Datei|&Bearbeiten|E&xtras|&Hilfe", Ui.MenuTexts(form));
                 Assert.Equal("Datei &öffnen", Ui.Item<ToolStripItem>(form, "menu_openFile").Text);
             }, "de-DE");
         }
@@ -140,7 +140,7 @@ namespace txt2ipod.Tests
                 Ui.Editor(form).Text = "";
                 var asked = Ui.Answer(dialog => dialog.Close());
                 Ui.Click(form, "tool_save");
-                for (int i = 0; i < 5; i++) { System.Threading.Thread.Sleep(100); Application.DoEvents(); }
+                Ui.Wait();
                 Assert.Empty(asked);
             });
             Assert.False(File.Exists(file));
@@ -162,7 +162,7 @@ namespace txt2ipod.Tests
                 Ui.Field<FolderBrowserDialog>(form, "folderBrowserDialog1").SelectedPath = into;
                 var answered = Ui.Answer(dialog => ((Button)dialog.AcceptButton).PerformClick());
                 Ui.Click(form, "fürIPodSpeichernToolStripMenuItem");
-                for (int i = 0; i < 5 && text == ""; i++) { System.Threading.Thread.Sleep(100); Application.DoEvents(); }
+                if (text == "") Ui.Wait();
                 Assert.Equal(text == "" ? 0 : 1, answered.Count);
             });
             return Directory.GetFiles(into, "*", SearchOption.AllDirectories).OrderBy(f => f)

@@ -80,12 +80,24 @@ namespace txt2ipod.Tests
             Application.DoEvents();
         }
 
+        /// <summary>The main menu's texts, joined by "|".</summary>
+        public static string MenuTexts(Form form)
+        {
+            return string.Join("|", form.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
+        }
+
+        /// <summary>Lets half a second of messages pass, for a dialog that should not open.</summary>
+        public static void Wait()
+        {
+            for (int i = 0; i < 5; i++) { Thread.Sleep(100); Application.DoEvents(); }
+        }
+
         public static List<T> Open<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().ToList();
         }
 
-        /// <summary>The text of the editor.</summary>
+        /// <summary>The editor.</summary>
         public static RichTextBox Editor(Form form)
         {
             return Control<RichTextBox>(form, "richTextBox1");

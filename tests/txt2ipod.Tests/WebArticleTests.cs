@@ -65,7 +65,8 @@ namespace txt2ipod.Tests
         {
             var page = Read("<a href=\"./Unterseite.HTML\" title=\"Unter\">u</a> <a href=\"HTTP://Example.ORG/Seite\" title=\"Fremd\">f</a>");
 
-            Assert.Equal(new Uri(Path.GetTempPath()).AbsoluteUri.ToLower(), ((string)page.Links["Unter"]).Substring(0, new Uri(Path.GetTempPath()).AbsoluteUri.Length));
+            string folder = new Uri(Path.GetTempPath()).AbsoluteUri;
+            Assert.Equal(folder.ToLower(), ((string)page.Links["Unter"]).Substring(0, folder.Length));
             Assert.EndsWith(".html/./unterseite.html", (string)page.Links["Unter"]);
             Assert.Equal("http://example.org/seite", page.Links["Fremd"]);
         }

@@ -8,7 +8,7 @@ namespace txt2ipod.Tests
 {
     /// <summary>
     /// Loads pages through the toolbar field, against the stand-in web server in stubs/ that
-    /// .ci/run starts and names in http_proxy.
+    /// tests/run.sh starts and names in http_proxy.
     /// </summary>
     public class WebTests
     {
