@@ -489,12 +489,14 @@ namespace txt2ipod_release_120
             this.tool_WikiField.Name = "tool_WikiField";
             this.tool_WikiField.Size = new System.Drawing.Size(150, 25);
             this.tool_WikiField.TextBox.MinimumSize = new System.Drawing.Size(150, 0);
+            this.tool_WikiField.TextBox.MaximumSize = new System.Drawing.Size(150, 0);
             this.tool_WikiField.Enter += new System.EventHandler(this.tool_WikiField_Enter);
             this.tool_WikiField.KeyUp += new System.Windows.Forms.KeyEventHandler(this.tool_WikiField_KeyUp);
             // 
             // tool_selectWiki
             // 
             this.tool_selectWiki.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.tool_selectWiki.AutoSize = false;
             this.tool_selectWiki.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.tool_selectWiki.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menu_wiki_de,

@@ -90,7 +90,19 @@ namespace txt2ipod.Tests
                 Assert.Equal("http://de.wikipedia.org/wiki/potsdam", form.Text);
                 Assert.StartsWith("Potsdam\n\nPotsdam ist die Landeshauptstadt von Brandenburg.", Ui.Editor(form).Text);
                 Assert.Equal(new[] { "Berlin" }, Links(form));
+                FieldBesideChooser(form);
+                Ui.Click(form, "anIPodNanoAnpassenToolStripMenuItem");
+                FieldBesideChooser(form);
             });
+        }
+
+        /// <summary>The field keeps its width on the toolbar, right of the chooser's drop-down arrow.</summary>
+        static void FieldBesideChooser(Form form)
+        {
+            var field = Ui.Item<ToolStripTextBox>(form, "tool_WikiField");
+            Assert.Equal(150, field.Width);
+            Assert.Equal(ToolStripItemPlacement.Main, field.Placement);
+            Assert.True(Ui.Item<ToolStripItem>(form, "tool_selectWiki").Bounds.Right <= field.Bounds.Left);
         }
 
         [Fact]
