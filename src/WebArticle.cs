@@ -46,11 +46,11 @@ internal class WebArticle {
                 int utf8char = 0;
                 string buffer = "";
                 // The scan ends at the first line containing "charset", at end of stream, or at
-                // "</head>". Only the lowercase form "utf-8" selects UTF-8.
+                // "</head>". "utf-8" selects UTF-8 in any case of its letters.
                 while (!(buffer.ToLower().Contains("charset"))) {
                     buffer = reader.ReadLine();
                     if (buffer == null) { break; }
-                    if (buffer.Contains("utf-8")) { utf8char = 1; }
+                    if (buffer.ToLower().Contains("utf-8")) { utf8char = 1; }
                     if (buffer.ToLower().Contains("</head>")) { break; }
                 }
                 buffer = null;
@@ -108,10 +108,10 @@ internal class WebArticle {
                 tmpLink = tmpLink.Substring(beginLink,endLink-beginLink);
                 tmpLink = tmpLink.Trim();
                 // These replacements quote every attribute value. For example, "href=/wiki/X
-                // title=Y>" becomes "href='/wiki/X' title='Y'>". An already quoted value first
-                // doubles to '' and is then collapsed back.
-                tmpLink = Regex.Replace(tmpLink, "=", "=\'", RegexOptions.IgnoreCase);
-                tmpLink = Regex.Replace(tmpLink, " ", "\' ", RegexOptions.IgnoreCase);
+                // title=Y>" becomes "href='/wiki/X' title='Y'>". An already quoted value is passed
+                // over, so its "=" and spaces stay, and the quote added after it is collapsed back.
+                tmpLink = Regex.Replace(tmpLink, "('[^']*')|=([^' >]+)", m => m.Groups[1].Success ? m.Value : "=\'" + m.Groups[2].Value + "\'");
+                tmpLink = Regex.Replace(tmpLink, "('[^']*')| ", m => m.Groups[1].Success ? m.Value : "\' ");
                 tmpLink = Regex.Replace(tmpLink, ">", "\'>", RegexOptions.IgnoreCase);
                 tmpLink = Regex.Replace(tmpLink,"\'\'","\'",RegexOptions.IgnoreCase);
                 // Title
@@ -149,13 +149,12 @@ internal class WebArticle {
                         tmpLink = uri.Host + tmpLink;
                     }
                     if (tmpLink.StartsWith(".")) {
-                        tmpLink = uri.AbsoluteUri + "/" + tmpLink;
+                        tmpLink = new Uri(uri, tmpLink).AbsoluteUri;
                     }
-                    tmpLink = tmpLink.ToLower();
 
                     // Hashtable.Add throws on a duplicate key, so the first link seen for a title
                     // wins and later ones are dropped.
-                    if (!(Links.ContainsKey(tmpTitle)) && !(tmpLink.Contains("javascript"))) {
+                    if (!(Links.ContainsKey(tmpTitle)) && !(tmpLink.ToLower().Contains("javascript"))) {
                         Links.Add(tmpTitle, tmpLink);
                     }
                 }
@@ -308,6 +307,8 @@ internal class WebArticle {
             tagBegin = myText.IndexOf(BeginTag, position);
 
             tagEnd = myText.IndexOf(EndTag, tagBegin);
+            // An opener without a closer is left in the text.
+            if (tagEnd < 0) { break; }
             distTag = tagEnd - tagBegin + EndTag.Length;
 
             myText = myText.Remove(tagBegin, distTag);

@@ -419,7 +419,8 @@ namespace txt2ipod_release_120
             {
                 // The breaks are tried in order of preference: the end of a sentence before a
                 // newline, then a closing quote, an exclamation mark or a question mark before a
-                // newline, then any newline. After that come bare punctuation and finally a space.
+                // newline, then any newline. After that come bare punctuation, then a space, and
+                // where there is no break at all, the cut falls at 3900.
                 // LastIndexOf returns -1 when nothing is found, so after the +1 a result below 1
                 // means "try the next kind of break".
                 zahl = txt.LastIndexOf(".\n", MaxTextSize - 100) + 1;
@@ -432,6 +433,7 @@ namespace txt2ipod_release_120
                 if (zahl < 1) zahl = txt.LastIndexOf("!", MaxTextSize - 100) + 1;
                 if (zahl < 1) zahl = txt.LastIndexOf("?", MaxTextSize - 100) + 1;
                 if (zahl < 1) zahl = txt.LastIndexOf(" ", MaxTextSize - 100) + 1;
+                if (zahl < 1) zahl = MaxTextSize - 100;
                 // zahl points at the character just after the break mark. The extra +1 keeps that
                 // character in this part. For example, ".\n" at index 3500 gives zahl 3501, and
                 // the part holds characters 0 to 3501, ending with the newline.
@@ -588,7 +590,12 @@ namespace txt2ipod_release_120
                     break;
             }
             
-            Uri myUrl = new Uri(WikiUrl);
+            Uri myUrl;
+            if (!Uri.TryCreate(WikiUrl, UriKind.Absolute, out myUrl))
+            {
+                MessageBox.Show("Website konnte nicht geladen werden!");
+                return;
+            }
 
             website = new WebArticle(myUrl);
 

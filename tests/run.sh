@@ -12,5 +12,6 @@ trap 'kill $stub 2>/dev/null || true' EXIT
 for _ in $(seq 50); do (echo > /dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.1; done
 kill -0 $stub
 unset no_proxy NO_PROXY
-http_proxy=http://127.0.0.1:$port MONO_IOMAP=all DOTNET_CLI_TELEMETRY_OPTOUT=1 \
+# LC_ALL=C gives mono a system code page that is not UTF-8, as Windows has, for Encoding.Default.
+LC_ALL=C http_proxy=http://127.0.0.1:$port MONO_IOMAP=all DOTNET_CLI_TELEMETRY_OPTOUT=1 \
     xvfb-run -a -s "-screen 0 1024x768x24" dotnet test tests/txt2ipod.Tests --no-build

@@ -26,6 +26,17 @@ namespace txt2ipod.Tests
 
             Assert.Equal("Inhalt", page.myText);
             Assert.Contains("<title>Titel</title>", page.HTML);
+
+            page = Read("<p>Inhalt</p><p><a href=\"/wiki/Erde\" title=\"Erde\">Erde</a></p>offen <? ohne Ende");
+            Assert.StartsWith("Inhalt\n\nErde\noffen <", page.myText);
+            Assert.EndsWith("? ohne Ende", page.myText);
+            Assert.Equal("/wiki/Erde", page.Links["Erde"]);
+        }
+
+        [Fact]
+        public void Read_APageDeclaringUtf8InCapitals_IsReadAsUtf8()
+        {
+            Assert.Equal("Straße in Köln", Read("<html><head><meta charset=\"UTF-8\"></head><body>Straße in Köln</body></html>").myText);
         }
 
         [Fact]
@@ -49,26 +60,28 @@ namespace txt2ipod.Tests
         [Fact]
         public void ConvertLinks_KeepsTitledAndNamedLinks_DropsMailFragmentQueryAndScriptLinks()
         {
-            var page = Read("<a href=\"/wiki/Erde\" title=\"Erde\">Planet</a> <a href='/wiki/Mond'>Mond</a> "
+            var page = Read("<a href=\"/wiki/Erde\" title=\"Erde\">Planet</a> <a href='/wiki/Mond'>Mond</a> <a href=/wiki/Venus title=Venus>Venus</a> "
+                + "<a href=\"/w/index.php?title=Rotes_Rathaus&amp;oldid=5\" title=\"Rotes Rathaus\">R</a> <a href=\"/wiki/Rotes_Meer\" title=\"Rotes Meer\">M</a> "
                 + "<a href=\"/wiki/Sonne\"\ntitle=\"Sonne\">Stern</a> <a\nhref=\"/wiki/Zeile\" title=\"Zeile\">Zeile</a> <a href=\"/wiki/Erde2\" title=\"Erde\">noch einmal</a> "
                 + "<a href=\"mailto:a@b.de\">Post</a> <a href=\"#oben\">Oben</a> <a href=\"?seite=2\">Weiter</a> "
-                + "<a href=\"javascript:void(0)\">Skript</a> <a href=\"/wiki/Leer\"></a> <a name=\"anker\">Anker</a>");
+                + "<a href=\"JavaScript:void(0)\">Skript</a> <a href=\"/wiki/Leer\"></a> <a name=\"anker\">Anker</a>");
 
-            Assert.Equal(new[] { "Erde", "Mond", "Sonne" }, page.Links.Keys.Cast<string>().OrderBy(k => k));
-            Assert.Equal("/wiki/erde", page.Links["Erde"]);
-            Assert.Equal("/wiki/mond", page.Links["Mond"]);
-            Assert.Equal("Planet Mond Stern Zeile noch einmal Post Oben Weiter Skript Anker", page.myText);
+            Assert.Equal(new[] { "Erde", "Mond", "Rotes Meer", "Rotes Rathaus", "Sonne", "Venus" }, page.Links.Keys.Cast<string>().OrderBy(k => k));
+            Assert.Equal("/wiki/Erde", page.Links["Erde"]);
+            Assert.Equal("/wiki/Mond", page.Links["Mond"]);
+            Assert.Equal("/wiki/Venus", page.Links["Venus"]);
+            Assert.Equal("/w/index.php?title=Rotes_Rathaus&oldid=5", page.Links["Rotes Rathaus"]);
+            Assert.Equal("/wiki/Rotes_Meer", page.Links["Rotes Meer"]);
+            Assert.Equal("Planet Mond Venus R M Stern Zeile noch einmal Post Oben Weiter Skript Anker", page.myText);
         }
 
         [Fact]
-        public void ConvertLinks_CompletesRelativeAddresses_AndLowercasesThem()
+        public void ConvertLinks_ResolvesRelativeAddressesBesideThePage_AndKeepsTheirCase()
         {
             var page = Read("<a href=\"./Unterseite.HTML\" title=\"Unter\">u</a> <a href=\"HTTP://Example.ORG/Seite\" title=\"Fremd\">f</a>");
 
-            string folder = new Uri(Path.GetTempPath()).AbsoluteUri;
-            Assert.Equal(folder.ToLower(), ((string)page.Links["Unter"]).Substring(0, folder.Length));
-            Assert.EndsWith(".html/./unterseite.html", (string)page.Links["Unter"]);
-            Assert.Equal("http://example.org/seite", page.Links["Fremd"]);
+            Assert.Equal(new Uri(Path.Combine(Path.GetTempPath(), "Unterseite.HTML")).AbsoluteUri, page.Links["Unter"]);
+            Assert.Equal("HTTP://Example.ORG/Seite", page.Links["Fremd"]);
         }
 
         [Fact]

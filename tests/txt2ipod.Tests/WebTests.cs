@@ -73,6 +73,15 @@ namespace txt2ipod.Tests
                 Assert.Equal("http://www.example.org/", form.Text);
                 Assert.Equal("Willkommen auf der Beispielseite\n\nDiese Seite dient als Beispiel für eine einfache Website.\n\nKontakt\n\nE-Mail", Ui.Editor(form).Text);
                 Assert.Equal(new[] { "Kontakt" }, Links(form));
+
+                Ui.Click(form, "menu_askWebsite");
+                string message = null;
+                var answered = Ui.Answer(box => { message = Ui.Field<string>(box, "msgbox_text"); box.Close(); });
+                PressEnter(form);
+                Ui.Wait();
+                Assert.Single(answered);
+                Assert.Equal("Website konnte nicht geladen werden!", message);
+                Assert.StartsWith("Willkommen auf der Beispielseite", Ui.Editor(form).Text);
             });
         }
 
@@ -87,7 +96,7 @@ namespace txt2ipod.Tests
                 list.SelectedItem = "Potsdam";
                 Ui.Raise(list, "OnDoubleClick", EventArgs.Empty);
 
-                Assert.Equal("http://de.wikipedia.org/wiki/potsdam", form.Text);
+                Assert.Equal("http://de.wikipedia.org/wiki/Potsdam", form.Text);
                 Assert.StartsWith("Potsdam\n\nPotsdam ist die Landeshauptstadt von Brandenburg.", Ui.Editor(form).Text);
                 Assert.Equal(new[] { "Berlin" }, Links(form));
                 FieldBesideChooser(form);
