@@ -78,7 +78,6 @@ namespace txt2ipod.Tests
                 string message = null;
                 var answered = Ui.Answer(box => { message = Ui.Field<string>(box, "msgbox_text"); box.Close(); });
                 PressEnter(form);
-                Ui.Wait();
                 Assert.Single(answered);
                 Assert.Equal("Website konnte nicht geladen werden!", message);
                 Assert.StartsWith("Willkommen auf der Beispielseite", Ui.Editor(form).Text);
