@@ -142,7 +142,7 @@ internal class WebArticle {
 
                 // Links are only kept if they have a title and a URL that is not empty, mailto,
                 // fragment-only, query-only or an edit link.
-                if ((beginLink != endLink) && (tmpTitle.Length > 0) && (tmpLink.ToString() != "") && !tmpLink.StartsWith("mailto") && !tmpLink.StartsWith("#") && !tmpLink.Contains("&action=edit") && !tmpLink.StartsWith("?")) {
+                if ((beginLink != endLink) && (tmpTitle.Length > 0) && (tmpLink != "") && !tmpLink.StartsWith("mailto") && !tmpLink.StartsWith("#") && !tmpLink.Contains("&action=edit") && !tmpLink.StartsWith("?")) {
                     if (tmpLink.StartsWith("/")) {
                         // A root-relative path gets only the host, without a scheme. For example,
                         // "de.wikipedia.org" plus "/wiki/X" gives "de.wikipedia.org/wiki/X".
@@ -250,15 +250,15 @@ internal class WebArticle {
         myText = ReplaceSpecChar(myText, "&#132;", "\"");
         myText = ReplaceSpecChar(myText, "&#147;", "\"");
         myText = ReplaceSpecChar(myText, "&#160;", " ");
-        myText = ReplaceSpecChar(myText, "&#233;", "é".ToString());
+        myText = ReplaceSpecChar(myText, "&#233;", "é");
    
         myText = ReplaceSpecChar(myText, "&nbsp;", " ");
         
-        myText = ReplaceSpecChar(myText, "&deg;", "º".ToString());
+        myText = ReplaceSpecChar(myText, "&deg;", "º");
         
-        myText = ReplaceSpecChar(myText, "&copy;", "©".ToString());
+        myText = ReplaceSpecChar(myText, "&copy;", "©");
         
-        myText = ReplaceSpecChar(myText, "&middot;", "·".ToString());
+        myText = ReplaceSpecChar(myText, "&middot;", "·");
         // Links are collected here because the "<a>" tags are still present at this point. The
         // next line strips all remaining tags.
         convertLinks();

@@ -120,7 +120,7 @@ namespace txt2ipod_release_120
                 string t = File.ReadAllText(dat, Encoding.Default);
                 // A doubled carriage return before a line feed is reduced to one line break. This
                 // stops blank lines from appearing in the editor.
-                richTextBox1.Text = t.ToString().Replace("\r\r\n", "\r\n");
+                richTextBox1.Text = t.Replace("\r\r\n", "\r\n");
                 setStatus(richTextBox1.Text.Length.ToString() + " Zeichen");
                 DocName = Filename;
                 this.Text = "txt2iPod - " + DocName;
@@ -137,7 +137,7 @@ namespace txt2ipod_release_120
             string t = richTextBox1.Text;
 
             richTextBox1.Clear();
-            richTextBox1.Text = t.ToString();
+            richTextBox1.Text = t;
 
         }
         private void toolStripButton1_Click(object sender, EventArgs e)
@@ -402,7 +402,7 @@ namespace txt2ipod_release_120
         {
             int zahl = 0;
             Stack<string> stapel = new Stack<string>();
-            Textinhalt = new Stack<string>() { };
+            Textinhalt = new Stack<string>();
             string txt = richTextBox1.Text;
 
             // A text that already fits is kept as one part, and it gets no closing credit line
@@ -457,11 +457,9 @@ namespace txt2ipod_release_120
             }
 
 
-            int Anzahltexte = Textinhalt.Count;
-
             // Tiles is the part count that save2ipod uses for file names and links. It must be set
             // here, before the save loop runs.
-            Tiles = Anzahltexte;
+            Tiles = Textinhalt.Count;
 
         }
         /// <summary>
@@ -516,7 +514,7 @@ namespace txt2ipod_release_120
                             }
 
                             // Inhalt anhaengen
-                            text += Textinhalt.Pop().ToString();
+                            text += Textinhalt.Pop();
 
                             // Verlinkung nach hinten einfuegen
                             if (i < (Tiles - 1))
@@ -540,7 +538,7 @@ namespace txt2ipod_release_120
                             {
                                 // A failed file is reported by its number, and the loop still goes
                                 // on with the next part.
-                                MessageBox.Show(LangFieldNames[Lang, 27].ToString() + "" + i);
+                                MessageBox.Show(LangFieldNames[Lang, 27] + i);
                             }
                         }
                     }
@@ -607,7 +605,7 @@ namespace txt2ipod_release_120
             }
             else
             {
-                DocName = myUrl.DnsSafeHost.ToString();
+                DocName = myUrl.DnsSafeHost;
             }
             
 
