@@ -224,7 +224,7 @@ namespace txt2ipod_release_120
             this.einfügenAnPositionToolStripMenuItem.Name = "einfügenAnPositionToolStripMenuItem";
             this.einfügenAnPositionToolStripMenuItem.Size = new System.Drawing.Size(198, 22);
             this.einfügenAnPositionToolStripMenuItem.Text = "Einfügen an &Position";
-            this.einfügenAnPositionToolStripMenuItem.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.einfügenAnPositionToolStripMenuItem.Click += new System.EventHandler(this.tool_pasteThisPos_Click);
             // 
             // extrasToolStripMenuItem
             // 
@@ -439,7 +439,7 @@ namespace txt2ipod_release_120
             this.tool_pasteThisPos.Name = "tool_pasteThisPos";
             this.tool_pasteThisPos.Size = new System.Drawing.Size(23, 22);
             this.tool_pasteThisPos.Text = "einfügen an dieser Prosition";
-            this.tool_pasteThisPos.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.tool_pasteThisPos.Click += new System.EventHandler(this.tool_pasteThisPos_Click);
             // 
             // toolStripButton1
             // 

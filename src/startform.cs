@@ -74,7 +74,7 @@ namespace txt2ipod_release_120
             }
         }
 
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void tool_pasteThisPos_Click(object sender, EventArgs e)
         {
             // Pasting at the caret can bring in rich formatting, so the text is reset to plain
             // right after the paste.
