@@ -114,7 +114,7 @@ namespace txt2ipod_release_120
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 dat = openFileDialog1.FileName;
-                // The file name and folder are split at the last backslash in the path.
+                // The file name and folder are split at the last directory separator in the path.
                 Filename = dat.Substring(dat.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
                 Path = dat.Substring(0, dat.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string t = File.ReadAllText(dat, Encoding.Default);
@@ -406,7 +406,7 @@ namespace txt2ipod_release_120
             string txt = richTextBox1.Text;
 
             // A text that already fits is kept as one part, and it gets no closing credit line
-            // because the check at 390 never passes for it.
+            // because the credit-line check below never passes for it.
             if (txt.Length <= MaxTextSize && stapel.Count == 0)
             {
                 stapel.Push(txt);
